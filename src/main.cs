@@ -435,7 +435,7 @@ namespace RotaMaker_4
                 }
             }
                 // change back to string and populate the text box
-                txtBoxWklTot.Text = string.Format("{0}:{1}", (int)wklTot.TotalHours, wklTot.Minutes);
+                txtBoxWklTot.Text = string.Format("{0}:{1:00}", (int)wklTot.TotalHours, wklTot.Minutes);
         }
         #endregion
 

@@ -135,10 +135,7 @@ namespace RotaMaker_4
                     mail.IsBodyHtml = true;
                     mail.Body = htmlString;
 
-                    // Port 587 with EnableSsl starts the connection plain and upgrades it with
-                    // STARTTLS before logging in.
-                    smtp.Port = 587;
-                    smtp.Host = "smtp.gmail.com";
+                    // Host and port come from the smtp settings in App.config.
                     smtp.EnableSsl = true;
                     // This must come before Credentials, since setting UseDefaultCredentials
                     // replaces any credentials already set on the client.
