@@ -27,11 +27,17 @@ namespace DGVPrinterHelper
 
         private PrintDocument document = new PrintDocument();
         private DataGridView grid;
+        private List<DataGridViewRow> rows;
         private int nextRow, pageNumber;
 
         public DGVPrinter()
         {
-            document.BeginPrint += (sender, e) => { nextRow = 0; pageNumber = 0; };
+            document.BeginPrint += (sender, e) =>
+            {
+                rows = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).ToList();
+                nextRow = 0;
+                pageNumber = 0;
+            };
             document.PrintPage += printPage;
         }
 
@@ -39,19 +45,57 @@ namespace DGVPrinterHelper
         public void PrintPreviewDataGridView(DataGridView dgv)
         {
             grid = dgv;
+            // Mono's preview draws each page in the paper's portrait size, so there a landscape
+            // page is given as a paper as wide as the page
+            if (Type.GetType("Mono.Runtime") != null && PageSettings.Landscape)
+            {
+                PaperSize paper = PageSettings.PaperSize;
+                PageSettings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+                PageSettings.Landscape = false;
+            }
             using (PrintPreviewDialog preview = new PrintPreviewDialog())
             {
                 preview.Document = document;
                 preview.WindowState = FormWindowState.Maximized;
+                // Mono's preview (the one with a ToolBar) leaves the work of its print button, the
+                // first on the tool bar, undone, and the document printing to the preview
+                foreach (ToolBar toolBar in preview.Controls.OfType<ToolBar>())
+                {
+                    toolBar.MouseUp += (sender, e) =>
+                    {
+                        if (!toolBar.Buttons[0].Rectangle.Contains(e.Location)) return;
+                        PrintController previewController = document.PrintController;
+                        document.PrintController = new StandardPrintController();
+                        document.Print();
+                        document.PrintController = previewController;
+                    };
+                }
                 preview.ShowDialog();
             }
         }
 
-        // draws one page: title, subtitle, header, as many rows as fit, footer
+        // draws one page on a picture of 200 dots an inch, then the picture on the page:
+        // Mono's printing puts text that is drawn straight on the page out of place
         private void printPage(object sender, PrintPageEventArgs e)
         {
-            Graphics g = e.Graphics;
-            Rectangle area = e.MarginBounds;
+            using (Bitmap page = new Bitmap(e.PageBounds.Width * 2, e.PageBounds.Height * 2))
+            {
+                // drawn in hundredths of an inch, the unit of the page's bounds, two dots each
+                page.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.ScaleTransform(2, 2);
+                    g.Clear(Color.White);
+                    drawPage(g, e.MarginBounds);
+                }
+                e.Graphics.DrawImage(page, e.PageBounds);
+            }
+            e.HasMorePages = nextRow < rows.Count;
+        }
+
+        // title, subtitle, header, as many rows as fit, footer
+        private void drawPage(Graphics g, Rectangle area)
+        {
             Font font = grid.DefaultCellStyle.Font ?? grid.Font;
             Font titleFont = new Font(font.FontFamily, 18, FontStyle.Bold);
             Font subTitleFont = new Font(font.FontFamily, 12);
@@ -86,12 +130,10 @@ namespace DGVPrinterHelper
             }
             y += headerHeight;
 
-            string pageText = PageNumbers ? "Page " + pageNumber : "";
-            string footer = (Footer ?? "") + (pageText != "" && !string.IsNullOrEmpty(Footer) ? "\n" : "") + pageText;
+            string footer = string.Join("\n", new[] { Footer, PageNumbers ? "Page " + pageNumber : "" }.Where(t => !string.IsNullOrEmpty(t)));
             float footerHeight = footer == "" ? 0 : g.MeasureString(footer, font).Height;
             float bottom = area.Bottom - footerHeight;
 
-            List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).ToList();
             // a page takes at least one row, so a row taller than the page still prints
             bool first = true;
             while (nextRow < rows.Count && (first || y + rows[nextRow].Height <= bottom))
@@ -119,7 +161,6 @@ namespace DGVPrinterHelper
             {
                 g.DrawString(footer, font, Brushes.Black, new RectangleF(area.Left, bottom, area.Width, footerHeight), centre);
             }
-            e.HasMorePages = nextRow < rows.Count;
         }
     }
 }
