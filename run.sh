@@ -26,8 +26,10 @@ setup)
         openssl req -x509 -newkey rsa:2048 -nodes -keyout $smtp/key.pem -out $smtp/cert.pem -days 3650 \
             -subj /CN=localhost -addext subjectAltName=DNS:localhost
     fi
-    # Mono's SmtpClient checks the stand-in's certificate against Mono's trust store
-    $sudo cert-sync $smtp/cert.pem
+    # Mono's SmtpClient checks the stand-in's certificate against Mono's trust store, which
+    # cert-sync makes the system's certificates and this one
+    cat /etc/ssl/certs/ca-certificates.crt $smtp/cert.pem > $smtp/trust.pem
+    $sudo cert-sync $smtp/trust.pem
     ;;
 test)
     start_smtp
