@@ -24,10 +24,11 @@ setup)
     npm ci --prefix $smtp
     if [ ! -f $smtp/cert.pem ]; then
         openssl req -x509 -newkey rsa:2048 -nodes -keyout $smtp/key.pem -out $smtp/cert.pem -days 3650 \
-            -subj /CN=localhost -addext subjectAltName=DNS:localhost
+            -subj "/CN=localhost/OU=SMTP stand-in $(date +%s%N)" -addext subjectAltName=DNS:localhost
     fi
     # Mono's SmtpClient checks the stand-in's certificate against Mono's trust store, which
-    # cert-sync makes the system's certificates and this one
+    # cert-sync makes the system's certificates and this one. Each certificate gets a name of its
+    # own, since cert-sync files them by name and would drop a new one with an old one's name.
     cat /etc/ssl/certs/ca-certificates.crt $smtp/cert.pem > $smtp/trust.pem
     $sudo cert-sync $smtp/trust.pem
     ;;
