@@ -41,7 +41,7 @@ start)
     # Mono's print preview needs an installed printer: a PDF queue from cups-pdf
     pgrep -x cupsd > /dev/null || $sudo cupsd
     lpstat -p PDF > /dev/null 2>&1 || $sudo lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
-    lpstat -d 2>/dev/null | grep -q PDF || $sudo lpadmin -d PDF
+    lpstat -d 2>/dev/null | grep -q "system default destination:" || $sudo lpadmin -d PDF
     start_smtp
     # the built program sends its mail to the stand-in instead of Gmail's server
     config=src/bin/Debug/net48/RotaMaker_4.exe.config
