@@ -273,6 +273,9 @@ namespace RotaMaker_4
             dataGridViewMain.ColumnHeadersDefaultCellStyle.Font = new Font("Segoe UI Semibold", 10);
             dataGridViewMain.DefaultCellStyle.Font = new Font("Segoe UI Semibold", 10, FontStyle.Bold);
             dataGridViewMain.AutoResizeRows(DataGridViewAutoSizeRowsMode.AllCellsExceptHeaders);
+            // makes each row at least as tall as its cells' wrapped text and a 6 px margin, which Mono's AutoResizeRows falls short of
+            foreach (DataGridViewRow row in dataGridViewMain.Rows)
+                row.Height = Math.Max(row.Height, row.Cells.Cast<DataGridViewCell>().Max(cell => TextRenderer.MeasureText(Convert.ToString(cell.FormattedValue), dataGridViewMain.DefaultCellStyle.Font, new Size(cell.Size.Width - 6, 0), TextFormatFlags.WordBreak).Height) + 6);
             dataGridViewMain.ClearSelection();
         }
 

@@ -12,7 +12,7 @@ namespace DGVPrinterHelper
 {
     public class DGVPrinter
     {
-        /// rows are printed as tall as the grid's rows
+        /// rows are printed at least as tall as the grid's rows, and tall enough for their text
         public enum RowHeightSetting { CellHeight }
 
         public string Title { get; set; }
@@ -117,12 +117,13 @@ namespace DGVPrinterHelper
             List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             List<float> widths = columns.Select(c => (float)(ColumnWidths.ContainsKey(c.Name) ? ColumnWidths[c.Name] : c.Width)).ToList();
             float scale = Math.Min(1f, area.Width / widths.Sum());
+            widths = widths.Select(w => w * scale).ToList();
 
-            float headerHeight = grid.ColumnHeadersHeight;
+            float headerHeight = fitHeight(g, font, columns.Select(c => c.HeaderText).ToList(), widths, grid.ColumnHeadersHeight);
             float x = area.Left;
             for (int i = 0; i < columns.Count; i++)
             {
-                RectangleF cell = new RectangleF(x, y, widths[i] * scale, headerHeight);
+                RectangleF cell = new RectangleF(x, y, widths[i], headerHeight);
                 g.FillRectangle(Brushes.LightSteelBlue, cell);
                 g.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
                 g.DrawString(columns[i].HeaderText, font, Brushes.Black, cell, header);
@@ -136,14 +137,16 @@ namespace DGVPrinterHelper
 
             // a page takes at least one row, so a row taller than the page still prints
             bool first = true;
-            while (nextRow < rows.Count && (first || y + rows[nextRow].Height <= bottom))
+            while (nextRow < rows.Count)
             {
                 DataGridViewRow row = rows[nextRow];
+                float height = fitHeight(g, font, columns.Select(c => row.Cells[c.Index].Value?.ToString() ?? "").ToList(), widths, row.Height);
+                if (!first && y + height > bottom) break;
                 x = area.Left;
                 for (int i = 0; i < columns.Count; i++)
                 {
                     DataGridViewCell cell = row.Cells[columns[i].Index];
-                    RectangleF box = new RectangleF(x, y, widths[i] * scale, row.Height);
+                    RectangleF box = new RectangleF(x, y, widths[i], height);
                     if (!cell.Style.BackColor.IsEmpty)
                     {
                         using (Brush back = new SolidBrush(cell.Style.BackColor)) g.FillRectangle(back, box);
@@ -152,7 +155,7 @@ namespace DGVPrinterHelper
                     g.DrawString(cell.Value?.ToString() ?? "", font, Brushes.Black, box, centre);
                     x += box.Width;
                 }
-                y += row.Height;
+                y += height;
                 nextRow++;
                 first = false;
             }
@@ -161,6 +164,13 @@ namespace DGVPrinterHelper
             {
                 g.DrawString(footer, font, Brushes.Black, new RectangleF(area.Left, bottom, area.Width, footerHeight), centre);
             }
+        }
+
+        // as tall as the tallest of the texts needs, each wrapped in its column's width, with a
+        // margin, and never shorter than the grid's own height for them
+        private float fitHeight(Graphics g, Font font, List<string> texts, List<float> widths, float gridHeight)
+        {
+            return Math.Max(gridHeight, texts.Select((text, i) => g.MeasureString(text, font, (int)widths[i]).Height + 6).Max());
         }
     }
 }

@@ -70,6 +70,8 @@ namespace RotaMaker_4.Tests
                 Assert.Equal("Margaret", row.Cells[0].Value);
                 Assert.Equal("Manager", row.Cells[1].Value);
                 Assert.Equal("8:00 - 16:15\n18:00 - 20:00", row.Cells[2].Value);
+                // Mono draws a cell's lines only with 6 px to spare beyond their height
+                Assert.True(row.Height >= TextRenderer.MeasureText((string)row.Cells[2].Value, grid.DefaultCellStyle.Font).Height + 6);
                 Assert.Equal("22:00 - 6:50", row.Cells[3].Value);
                 Assert.Equal(Color.Purple, row.Cells[4].Style.BackColor);
                 Assert.Equal(Color.SteelBlue, row.Cells[5].Style.BackColor);
