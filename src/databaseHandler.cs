@@ -192,6 +192,7 @@ namespace RotaMaker_4
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                conn.Close();
             }
 
         }
@@ -223,8 +224,14 @@ namespace RotaMaker_4
             cmd.Parameters.AddWithValue("@ContactTel", emergencyTel);
             cmd.Parameters.AddWithValue("@NINO", NINO);
             cmd.Parameters.AddWithValue("@ID", ID);
-            cmd.ExecuteNonQuery();
-            conn.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                conn.Close();
+            }
 
         }
 
@@ -319,7 +326,7 @@ namespace RotaMaker_4
                 Boolean previouslyExisted = false;
                 foreach (Person p in rotaInfo)
                 {
-                    if (reader["First name"].ToString() == p.name) previouslyExisted = true;
+                    if (Convert.ToInt32(reader["staffID"]) == p.staffID) previouslyExisted = true;
                 }
                 if (!previouslyExisted)
                 {
@@ -328,7 +335,7 @@ namespace RotaMaker_4
                 //we add shifts to the object which we already created
                 foreach (Person p in rotaInfo)
                 {
-                    if (reader["First name"].ToString().Equals(p.name))
+                    if (Convert.ToInt32(reader["staffID"]) == p.staffID)
                     {
                         p.addShift(Convert.ToInt32(reader["weekdayID"]), reader["Shift1 start"].ToString(), reader["Shift1 end"].ToString(), reader["Shift2 start"].ToString(), reader["Shift2 end"].ToString(), Convert.ToBoolean(reader["Busy1"]), Convert.ToBoolean(reader["Busy2"]), Convert.ToBoolean(reader["Holiday"]));
                     }
@@ -469,7 +476,7 @@ namespace RotaMaker_4
                 Boolean existsAlready = false;
                 foreach (staffTableEmails p in staffEmail)
                 {
-                    if (reader["First name"].ToString() == p.firstName) existsAlready = true;
+                    if (reader["First name"].ToString() == p.firstName && reader["Email"].ToString() == p.email) existsAlready = true;
                 }
                 if (!existsAlready)
                 {

@@ -487,26 +487,33 @@ namespace RotaMaker_4
             // for loop to add the input shift data to the rows/columns of the datagridview
             try
             {
-                // loop to assign the values for each textbox
+                // every shift is checked before anything is saved, so a week with a half-given shift is not saved
+                bool shiftsComplete = true;
                 for (int i = 0; i < 14; i += 2)
                 {
                     // if statement to check that both shift boxes are filled in
                     if (Validation.isValidShift(shifts[i].shiftStart.Text, shifts[i].shiftEnd.Text))
                     {
                         // The message shows that a true result here means only one of the two
-                        // times was given. The pair is cleared, but the row is still written below
-                        // with the blank times.
+                        // times was given. The pair is cleared for the user to give again.
                         MessageBox.Show("Please input both shift start and shift end on the first shift on " + shifts[i].day + "!");
                         shifts[i].shiftStart.Text = "";
                         shifts[i].shiftEnd.Text = "";
+                        shiftsComplete = false;
                     }
-                    else if (Validation.isValidShift(shifts[i + 1].shiftStart.Text, shifts[i + 1].shiftEnd.Text))
+                    if (Validation.isValidShift(shifts[i + 1].shiftStart.Text, shifts[i + 1].shiftEnd.Text))
                     {
                         MessageBox.Show("Please input both shift start and shift end on the second shift on " + shifts[i + 1].day + "!");
                         shifts[i + 1].shiftStart.Text = "";
                         shifts[i + 1].shiftEnd.Text = "";
+                        shiftsComplete = false;
                     }
+                }
+                if (!shiftsComplete) return;
 
+                // loop to assign the values for each textbox
+                for (int i = 0; i < 14; i += 2)
+                {
                     // Day number starts at 1 for Monday: i = 0 gives 1 and i = 12 gives 7 for
                     // Sunday. The holiday flag comes from shift 1 only, which is the shared day
                     // checkbox.

@@ -123,27 +123,28 @@ namespace RotaMaker_4
                 foreach (var e in empEmails)
                 {
                     // A new message and client are made for each recipient, so every person gets
-                    // their own mail with only their address in To.
-                    MailMessage mail = new MailMessage();
-                    SmtpClient smtp = new SmtpClient();
+                    // their own mail with only their address in To. Both are disposed after the send.
+                    using (MailMessage mail = new MailMessage())
+                    using (SmtpClient smtp = new SmtpClient())
+                    {
+                        // The sender address is also the login name given to the smtp server below.
+                        mail.From = new MailAddress(email);
+                        //send emails to email held in the list
+                        mail.To.Add(new MailAddress(e.email));
+                        mail.Subject = "Test";
+                        mail.IsBodyHtml = true;
+                        mail.Body = htmlString;
 
-                    // The sender address is also the login name given to the smtp server below.
-                    mail.From = new MailAddress(email);
-                    //send emails to email held in the list
-                    mail.To.Add(new MailAddress(e.email));
-                    mail.Subject = "Test";
-                    mail.IsBodyHtml = true;
-                    mail.Body = htmlString;
+                        // Host and port come from the smtp settings in App.config.
+                        smtp.EnableSsl = true;
+                        // This must come before Credentials, since setting UseDefaultCredentials
+                        // replaces any credentials already set on the client.
+                        smtp.UseDefaultCredentials = false;
+                        smtp.Credentials = new NetworkCredential(email, pass);
+                        smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
 
-                    // Host and port come from the smtp settings in App.config.
-                    smtp.EnableSsl = true;
-                    // This must come before Credentials, since setting UseDefaultCredentials
-                    // replaces any credentials already set on the client.
-                    smtp.UseDefaultCredentials = false;
-                    smtp.Credentials = new NetworkCredential(email, pass);
-                    smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-
-                    smtp.Send(mail);
+                        smtp.Send(mail);
+                    }
                 }
             }
             //catch any exceptions

@@ -39,8 +39,10 @@ namespace RotaMaker_4.Tests
             {
                 dbh.addStaff("Tom", "Brook", "", "tom@example.com", "", "", "", "", "", 10, false, 3);
                 dbh.addStaff("Ann", "Lee", "", "ann@example.com", "", "", "", "", "", 10, false, 3);
+                dbh.addStaff("Tom", "Hill", "", "tom.hill@example.com", "", "", "", "", "", 10, false, 3);
             });
-            foreach (int staffID in new[] { 1, 2 })
+            // two staff members with the same first name each keep their own rota and mail
+            foreach (int staffID in new[] { 1, 2, 4 })
             {
                 for (int day = 1; day <= 7; day++)
                 {
@@ -51,6 +53,7 @@ namespace RotaMaker_4.Tests
             using (main rota = new main(dbh))
             {
                 rota.Show();
+                Assert.Equal(3, Helpers.control<DataGridView>(rota, "dataGridViewMain").Rows.Count);
                 using (sendEmail form = new sendEmail(dbh, Helpers.control<DataGridView>(rota, "dataGridViewMain")))
                 {
                     form.Show();
@@ -63,15 +66,16 @@ namespace RotaMaker_4.Tests
 
                     Helpers.control<TextBox>(form, "txtBoxPassword").Text = "app password";
                     List<string> messages = send(form, "btnSendRota_Click");
-                    Assert.Equal(2, messages.Count);
+                    Assert.Equal(3, messages.Count);
                     Assert.Single(messages, m => m.Contains("To: manager@example.com"));
                     Assert.Single(messages, m => m.Contains("To: tom@example.com"));
+                    Assert.Single(messages, m => m.Contains("To: tom.hill@example.com"));
                     Assert.All(messages, m => Assert.Contains("From: rota@example.com", m));
                     Assert.All(messages, m => Assert.Contains("<td style=\" border-color:#5c87b2; border-style:solid; border-width:thin; padding: 5px;\">Tom</td>", m));
                     Assert.All(messages, m => Assert.Contains("7:00 - 15:00", m));
 
                     messages = send(form, "btnSendAll_Click");
-                    Assert.Equal(3, messages.Count);
+                    Assert.Equal(4, messages.Count);
                     Assert.Single(messages, m => m.Contains("To: ann@example.com"));
                 }
             }

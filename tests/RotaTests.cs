@@ -99,5 +99,26 @@ namespace RotaMaker_4.Tests
                 Assert.Empty(dbh.getStaffRota());
             }
         }
+
+        [Fact]
+        public void weekWithHalfGivenShiftsIsNotSaved()
+        {
+            databaseHandler dbh = Helpers.freshDatabase();
+            dbh.checkLoginCredentials("admin", "admin");
+            using (main rota = new main(dbh))
+            {
+                rota.Show();
+                Helpers.control<ComboBox>(rota, "cmbBoxStaff").SelectedItem = "Margaret";
+                Helpers.control<TextBox>(rota, "txtBoxShift1StartMon").Text = "9:00";
+                Helpers.control<TextBox>(rota, "txtBoxShift2EndMon").Text = "17:00";
+                Helpers.control<TextBox>(rota, "txtBoxShift1StartTue").Text = "8:00";
+                Helpers.control<TextBox>(rota, "txtBoxShift1EndTue").Text = "12:00";
+
+                // each half-given shift gets its message and is cleared, and no day of the week is saved
+                Assert.Equal(2, Helpers.click(rota, "btnUpdateTable_Click"));
+                Assert.Equal("", Helpers.control<TextBox>(rota, "txtBoxShift2EndMon").Text);
+                Assert.Empty(dbh.getStaffRota());
+            }
+        }
     }
 }
