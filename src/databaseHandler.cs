@@ -203,10 +203,10 @@ namespace RotaMaker_4
         /// <param name="ID"> Identification number of the staff. </param>
         /// <param name="firstName"> Edited first name of the staff member. </param>
         /// <param name="lastName"> Edited last name of the staff member. </param>
-        /// <param name="DOB"> <param name="home"> <param name="telephone"> <param name="email"> <param name="positionID"> <param name="chkBoxPartTime"> 
+        /// <param name="DOB"> <param name="home"> <param name="telephone"> <param name="email"> <param name="positionID"> <param name="partTime"> 
         /// <param name="pay"> <param name="emergencyName"> <param name="emergencyTel"> <param name="NINO"> Edited other personal details for the staff member. </param>
         public void editStaff(int ID, string firstName, string lastName, string DOB, string home, string telephone, string email,
-                    int positionID, bool chkBoxPartTime, double pay, string emergencyName, string emergencyTel, string NINO)
+                    int positionID, bool partTime, double pay, string emergencyName, string emergencyTel, string NINO)
         {
             cmd = conn.CreateCommand();
             conn.Open();
@@ -218,7 +218,7 @@ namespace RotaMaker_4
             cmd.Parameters.AddWithValue("@Tel", telephone);
             cmd.Parameters.AddWithValue("@Email", email);
             cmd.Parameters.AddWithValue("@Pos", positionID);
-            cmd.Parameters.AddWithValue("@Part", chkBoxPartTime);
+            cmd.Parameters.AddWithValue("@Part", partTime);
             cmd.Parameters.AddWithValue("@Pay", pay);
             cmd.Parameters.AddWithValue("@Contact", emergencyName);
             cmd.Parameters.AddWithValue("@ContactTel", emergencyTel);
@@ -573,7 +573,7 @@ namespace RotaMaker_4
         /// <returns> StaffID for the specific staff member. </returns>
         public int getSelectedStaffID(String firstName)
         {
-            int selectedStuffID = 0;
+            int selectedStaffID = 0;
             conn.Open();
             cmd = conn.CreateCommand();
             cmd.CommandText = "SELECT staffID FROM Staff WHERE [First name] = @firstName";
@@ -581,10 +581,10 @@ namespace RotaMaker_4
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
-                selectedStuffID = Convert.ToInt32(reader["staffID"].ToString());
+                selectedStaffID = Convert.ToInt32(reader["staffID"].ToString());
             }
             conn.Close();
-            return selectedStuffID;
+            return selectedStaffID;
         }
 
         /// <summary>

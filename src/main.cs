@@ -34,17 +34,17 @@ namespace RotaMaker_4
             }
 
             /// calculates the total hours from the start time and end time and adds them to the total textbox
-            public void checkShiftBoxes(TextBox txtBoxShift1, TextBox txtBoxShift2, TextBox txtBoxShiftTotal)
+            public void checkShiftBoxes(TextBox txtBoxShiftStart, TextBox txtBoxShiftEnd, TextBox txtBoxShiftTotal)
             {
                 // checks to make sure the inputs are valid
-                if (Validation.isValidTime(txtBoxShift1.Text) && Validation.isValidTime(txtBoxShift2.Text))
+                if (Validation.isValidTime(txtBoxShiftStart.Text) && Validation.isValidTime(txtBoxShiftEnd.Text))
                 {
                     // checks to make sure the textboxs are not empty
-                    if (!string.IsNullOrWhiteSpace(txtBoxShift1.Text) || !string.IsNullOrWhiteSpace(txtBoxShift2.Text))
+                    if (!string.IsNullOrWhiteSpace(txtBoxShiftStart.Text) || !string.IsNullOrWhiteSpace(txtBoxShiftEnd.Text))
                     {
                         // Writing the total fires calcWklTot, so the weekly total follows every
                         // keystroke in a start or end box.
-                        txtBoxShiftTotal.Text = Calculate.totalHours(txtBoxShift1.Text, txtBoxShift2.Text);
+                        txtBoxShiftTotal.Text = Calculate.totalHours(txtBoxShiftStart.Text, txtBoxShiftEnd.Text);
                         return;
                     }
                 }
@@ -264,9 +264,9 @@ namespace RotaMaker_4
                     }
                 }                
             }
-            catch (Exception dasd)
+            catch (Exception ex)
             {
-                MessageBox.Show(dasd.Message);
+                MessageBox.Show(ex.Message);
             }
 
             // Sets font for data grid view

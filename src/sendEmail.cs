@@ -183,7 +183,7 @@ namespace RotaMaker_4
                     string tableEnding = "</table>";
 
                     string headerRowHtmlOpening = "<tr style=\"background-color:#6FA1D2; color:#ffffff;\">";
-                    string headeRowHtmlEnding = "</tr>";
+                    string headerRowHtmlEnding = "</tr>";
 
                     string rowHtmlOpening = "<tr style=\"color:#555555;\">";
                     string rowHtmlEnding = "</tr>";
@@ -208,7 +208,7 @@ namespace RotaMaker_4
                     htmlString += tdHtmlOpening + "Sunday" + tdHtmlEnding;
                     htmlString += tdHtmlOpening + "Weekly Total" + tdHtmlEnding;
                     htmlString += tdHtmlOpening + "Holidays Taken" + tdHtmlEnding;
-                    htmlString += headeRowHtmlEnding;
+                    htmlString += headerRowHtmlEnding;
 
                     // Every row writes cells 0 to 10, lining up with the eleven header cells
                     // above. The main grid needs at least eleven columns in that order, or the
