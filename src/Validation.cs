@@ -38,7 +38,7 @@ namespace RotaMaker_4
         /// Method checks if only one of the shift's two times is given.
         /// </summary>
         /// <returns> True when exactly one of start and end is given. </returns>
-        public static bool isValidShift(string start, string end)
+        public static bool isIncompleteShift(string start, string end)
         {
             return string.IsNullOrWhiteSpace(start) != string.IsNullOrWhiteSpace(end);
         }

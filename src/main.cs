@@ -492,16 +492,15 @@ namespace RotaMaker_4
                 for (int i = 0; i < 14; i += 2)
                 {
                     // if statement to check that both shift boxes are filled in
-                    if (Validation.isValidShift(shifts[i].shiftStart.Text, shifts[i].shiftEnd.Text))
+                    if (Validation.isIncompleteShift(shifts[i].shiftStart.Text, shifts[i].shiftEnd.Text))
                     {
-                        // The message shows that a true result here means only one of the two
-                        // times was given. The pair is cleared for the user to give again.
+                        // The pair is cleared for the user to give again.
                         MessageBox.Show("Please input both shift start and shift end on the first shift on " + shifts[i].day + "!");
                         shifts[i].shiftStart.Text = "";
                         shifts[i].shiftEnd.Text = "";
                         shiftsComplete = false;
                     }
-                    if (Validation.isValidShift(shifts[i + 1].shiftStart.Text, shifts[i + 1].shiftEnd.Text))
+                    if (Validation.isIncompleteShift(shifts[i + 1].shiftStart.Text, shifts[i + 1].shiftEnd.Text))
                     {
                         MessageBox.Show("Please input both shift start and shift end on the second shift on " + shifts[i + 1].day + "!");
                         shifts[i + 1].shiftStart.Text = "";

@@ -29,10 +29,10 @@ namespace RotaMaker_4.Tests
                 Assert.False(Validation.isValidTime(time), time);
             }
             // true only when exactly one of the two times is given
-            Assert.True(Validation.isValidShift("8:00", ""));
-            Assert.True(Validation.isValidShift("", "16:00"));
-            Assert.False(Validation.isValidShift("", ""));
-            Assert.False(Validation.isValidShift("8:00", "16:00"));
+            Assert.True(Validation.isIncompleteShift("8:00", ""));
+            Assert.True(Validation.isIncompleteShift("", "16:00"));
+            Assert.False(Validation.isIncompleteShift("", ""));
+            Assert.False(Validation.isIncompleteShift("8:00", "16:00"));
 
             Assert.Equal("8:30", Validation.removeNonAcceptableCharactersDate("8a:3-0 "));
             Assert.Equal("12", Validation.removeNonAcceptableCharactersHol("1:x2"));
