@@ -297,7 +297,7 @@ namespace RotaMaker_4
             if (selectedName != null && cmbBoxStaff.SelectedItem != null)
             {
                 // a lambda function storing a person object if the person in the database with the same name as cmbox Staff.Text
-                Person selectedPerson = (dbh.getStaffRota().FirstOrDefault(p => p.name == selectedName));
+                Person selectedPerson = dbh.getStaffRota().FirstOrDefault(p => p.name == selectedName);
                 if (selectedPerson != null)
                 {
                     // for loop goes through each shift in the person object and assigns the info to the corresponding controls
@@ -482,7 +482,7 @@ namespace RotaMaker_4
             int staffID = dbh.getSelectedStaffID(cmbBoxStaff.Text);
 
             // Check to see if it can find the ID of the person selected
-            bool shiftExists = dbh.getStaffRota().Exists(p => p.staffID == staffID) ? true : false;
+            bool shiftExists = dbh.getStaffRota().Exists(p => p.staffID == staffID);
 
             // for loop to add the input shift data to the rows/columns of the datagridview
             try
@@ -700,7 +700,7 @@ namespace RotaMaker_4
         private void dataGridViewMain_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // gets the name from the selected row
-            string name = (dataGridViewMain.CurrentCell.OwningRow.Cells["nameColumn"].Value).ToString();
+            string name = dataGridViewMain.CurrentCell.OwningRow.Cells["nameColumn"].Value.ToString();
 
             // auto populate form with the selected users information
             populateFromStaffList(name);
