@@ -1745,14 +1745,6 @@ namespace RotaMaker_4
         #endregion
 
         private System.Windows.Forms.DataGridView dataGridViewMain;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column7;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column8;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column10;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column11;
         private System.Windows.Forms.ComboBox cmbBoxStaff;
         private System.Windows.Forms.Button btnAddToRota;
         private System.Windows.Forms.GroupBox grpBoxSunday;
